@@ -102,7 +102,7 @@ namespace SO_2017_v4._2
                 {
                     // Removes the language-line-81 suffix that pb_actor_Click appends, leaving
                     // only the actor name for the IMDb name search.
-                    Process.Start("http://www.imdb.com/find?s=nm&q=" + lbl_actorName.Text.Replace(readLineTextFile(visuals.langPath, 81), ""));
+                    Process.Start("http://www.imdb.com/find?s=nm&q=" + lbl_actorName.Text.Replace(" " + readLineTextFile(visuals.langPath, 81) + ":", ""));
                 }
                 catch (Exception ex)
                 {  }

@@ -68,9 +68,14 @@ namespace SO_2017_v4._2.Tests
             raise(control, "OnMouseClick", new MouseEventArgs(button, 1, 0, 0, 0));
         }
 
-        // Answers the next modal dialogs in turn: types the answer, when not null, and presses OK.
+        protected static Action<Form> type(string text)
+        {
+            return dialog => dialog.Controls.OfType<TextBox>().First().Text = text;
+        }
+
+        // Answers the next modal dialogs in turn: runs the answer, when not null, and presses OK.
         // The returned list fills with the captions of the dialogs answered.
-        protected List<string> answerDialogs(params string[] answers)
+        protected List<string> answerDialogs(params Action<Form>[] answers)
         {
             List<string> captions = new List<string>();
             Timer timer = new Timer { Interval = 100 };
@@ -79,10 +84,9 @@ namespace SO_2017_v4._2.Tests
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(openForm => openForm.Modal);
                 if (dialog == null || captions.Count == answers.Length)
                     return;
-                string answer = answers[captions.Count];
+                Action<Form> answer = answers[captions.Count];
                 captions.Add(dialog.Text);
-                if (answer != null)
-                    dialog.Controls.OfType<TextBox>().First().Text = answer;
+                answer?.Invoke(dialog);
                 dialog.Controls.OfType<Button>().First(button => button.Text == "OK").PerformClick();
             };
             dialogTimers.Add(timer);

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -32,6 +34,15 @@ namespace SO_2017_v4._2.Tests
             Assert.Equal("Ann Lee as:", get<Label>("lbl_actorName").Text);
             Assert.Equal("Kate", get<Label>("lbl_actorRole").Text);
             Assert.Equal(banners + "actors/1.jpg", get<PictureBox>("pb_actor").ImageLocation);
+
+            Label role = get<Label>("lbl_actorRole");
+            raise(role, "OnMouseHover", EventArgs.Empty);
+            Assert.Equal(visuals.tab_button_OnHoverColor, role.BackColor);
+            // WM_CONTEXTMENU, as a right click sends: it opens cms_Copy on the label.
+            role.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(role, new object[] { Message.Create(role.Handle, 0x7B, role.Handle, IntPtr.Zero) });
+            get<ToolStripMenuItem>("tsm_Copy").PerformClick();
+            Assert.Equal("Kate", Clipboard.GetText());
         }
 
         [Fact]
@@ -42,18 +53,31 @@ namespace SO_2017_v4._2.Tests
             string before = File.ReadAllText(serieFile);
             open(0);
 
-            List<string> captions = answerDialogs("", null);
+            List<string> captions = answerDialogs((Action<Form>)null);
+            get<Button>("bt_link1").PerformClick();
+            Assert.Equal(new[] { "Error 999" }, captions);
+
+            captions = answerDialogs(type(""), null);
             get<Button>("bt_editLink1").PerformClick();
             Assert.Equal(new[] { "Link1", "Error 999" }, captions);
             Assert.Equal(before, File.ReadAllText(serieFile));
 
-            answerDialogs("example.org/a");
+            answerDialogs(type("example.org/a"));
             get<Button>("bt_editLink1").PerformClick();
             Assert.Equal("http://example.org/a", fileCommand.getSerie("1").userLink1);
 
-            answerDialogs("https://example.org/b");
+            answerDialogs(type("https://example.org/b"));
             get<Button>("bt_editLink2").PerformClick();
             Assert.Equal("https://example.org/b", fileCommand.getSerie("1").userLink2);
+
+            answerDialogs(dialog =>
+            {
+                TreeView folders = dialog.Controls.OfType<TreeView>().First();
+                folders.SelectedNode = folders.Nodes[0].Nodes.Cast<TreeNode>().First(node => node.Text == "Personal");
+            });
+            get<Button>("bt_editSeriePath").PerformClick();
+            Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.Personal), fileCommand.getSerie("1").seriesPath);
+            Assert.Equal(fileCommand.getSerie("1").seriesPath, fileCommand.seriesArray[0].seriesPath);
         }
 
         [Fact]
