@@ -22,8 +22,8 @@ namespace SO_2017_v4._2.Tests
         [Fact]
         public void listsTheSeriesAndShowsTheFirstActorOfTheSelectedOne()
         {
-            addSerie("2", "Beta", addActors);
-            addSerie("1", "Alpha");
+            addSerie("1", "Beta", addActors);
+            addSerie("2", "Alpha");
             open();
             Assert.Equal(new[] { "Alpha", "Beta" }, get<ListBox>("lb_series").Items.Cast<string>());
             Assert.False(get<TabControl>("tab_seriesExpanded").Visible);

@@ -43,6 +43,8 @@ namespace SO_2017_v4._2.Tests
         public void checkBoxesWriteTheirLines()
         {
             addSerie("1", "Alpha");
+            addSerie("2", "Beta");
+            File.WriteAllLines(seriesFolder + "/2/2.cfg", new[] { "true" });
             open(0);
             get<TabControl>("tab_seriesExpanded").SelectedIndex = 1;
             Assert.False(get<Panel>("pnl_rssConfig").Enabled);
@@ -57,6 +59,9 @@ namespace SO_2017_v4._2.Tests
             get<CheckBox>("ckb_followRss").Checked = false;
             Assert.Equal("false", fileCommand.readLineTextFile(configFile, 1));
             Assert.False(get<Panel>("pnl_rssConfig").Enabled);
+
+            get<ListBox>("lb_series").SelectedIndex = 1;
+            Assert.True(get<CheckBox>("ckb_followRss").Checked);
         }
     }
 }
