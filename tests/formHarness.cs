@@ -32,12 +32,11 @@ namespace SO_2017_v4._2.Tests
             Directory.Delete(seriesFolder, true);
         }
 
-        protected static Serie addSerie(string id, string name, Action<Serie> fill = null)
+        protected static void addSerie(string id, string name, Action<Serie> fill = null)
         {
             Serie serie = new Serie { id = id, seriesName = name };
             fill?.Invoke(serie);
             fileCommand.writeSerieToXml(serie);
-            return serie;
         }
 
         protected void open(int selectedIndex = -1)
