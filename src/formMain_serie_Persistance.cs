@@ -334,12 +334,9 @@ namespace SO_2017_v4._2
                                     // right clicks are handled by the outer else.
                                     if ((e.Button == MouseButtons.Left | e.Button == MouseButtons.None))
                                     {
-                                        byte numPosition = 0;
-                                        byte i = 0;
-                                        // The checked cast throws OverflowException when the list
-                                        // holds more than 256 entries, because Count - 1 must fit
-                                        // in a byte.
-                                        byte counter = checked((byte)(selectedSerieBanners.Count - 1));
+                                        int numPosition = 0;
+                                        int i = 0;
+                                        int counter = selectedSerieBanners.Count - 1;
 
                                         // Finds where the shown banner sits in the list and picks
                                         // the one after it. With 3 banners and the third shown,
@@ -354,7 +351,7 @@ namespace SO_2017_v4._2
                                             // on the first one.
                                             if (pb_seriesDetailsBanner.ImageLocation.ToString().ToLower() == ("http://thetvdb.com/banners/_cache/" + selectedSerieBanners[i]).ToLower())
                                             {
-                                                checked { numPosition = (byte)(i + 1); }
+                                                numPosition = i + 1;
                                             }
                                         }
 
@@ -427,11 +424,9 @@ namespace SO_2017_v4._2
                 {
                     if ((e.Button == MouseButtons.Left | e.Button == MouseButtons.None))
                     {
-                        byte numPosition = 0;
-                        byte i = 0;
-                        // Same byte limit as the banner cycle: more than 256 actors throws
-                        // OverflowException.
-                        byte counter = checked((byte)(serie.actors.Count - 1));
+                        int numPosition = 0;
+                        int i = 0;
+                        int counter = serie.actors.Count - 1;
 
                         for (i = 0; i <= counter; i++)
                         {
@@ -439,7 +434,7 @@ namespace SO_2017_v4._2
                             // actor. When several names match, the last one wins.
                             if (lbl_actorName.Text.ToLower().Contains(serie.actors[i].name.ToLower()))
                             {
-                                checked { numPosition = (byte)(i + 1); }
+                                numPosition = i + 1;
                             }
 
                         }
@@ -492,9 +487,9 @@ namespace SO_2017_v4._2
                         {
                             if ((e.Button == MouseButtons.Left | e.Button == MouseButtons.None))
                             {
-                                byte numPosition = 0;
-                                byte i = 0;
-                                byte counter = checked((byte)(selectedSerieSeasons.Count - 1));
+                                int numPosition = 0;
+                                int i = 0;
+                                int counter = selectedSerieSeasons.Count - 1;
 
                                 for (i = 0; i <= counter; i++)
                                 {
@@ -502,7 +497,7 @@ namespace SO_2017_v4._2
                                     // "_cache", matching what line 460 assigns.
                                     if (pb_seriesDetailsSeason.ImageLocation.ToString().ToLower() == ("http://thetvdb.com/banners/" + selectedSerieSeasons[i]).ToLower())
                                     {
-                                        checked { numPosition = (byte)(i + 1); }
+                                        numPosition = i + 1;
                                     }
                                 }
 

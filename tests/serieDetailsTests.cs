@@ -104,6 +104,16 @@ namespace SO_2017_v4._2.Tests
             });
             addSerie("2", "Beta", serie => serie.banner = "graphical/2.jpg");
             addSerie("3", "Gamma", serie => serie.banner = "graphical/3.jpg");
+            addSerie("4", "Omega", serie =>
+            {
+                // More entries than a byte can count.
+                for (int i = 0; i < 300; i++)
+                {
+                    serie.banners.Add("graphical/4-" + i + ".jpg");
+                    serie.seasons.Add("seasons/4-" + i + ".jpg");
+                    serie.actors.Add(new serieActor { name = "Actor " + i.ToString("000"), role = "Role " + i });
+                }
+            });
             Directory.CreateDirectory(seriesFolder + "/2/graphical");
             File.Copy(Application.StartupPath + "/data/themes/Error.jpg", seriesFolder + "/2/graphical/2.jpg");
             open(0);
@@ -133,6 +143,14 @@ namespace SO_2017_v4._2.Tests
             Assert.Equal(Application.StartupPath + "\\data\\series\\2\\graphical\\2.jpg", get<PictureBox>("pb_seriesDetailsBanner").ImageLocation);
             open(2);
             Assert.Equal(Application.StartupPath + "\\data\\themes\\Error.jpg", get<PictureBox>("pb_seriesDetailsBanner").ImageLocation);
+
+            open(3);
+            click(get<PictureBox>("pb_seriesDetailsBanner"), MouseButtons.Left);
+            Assert.Equal(cachedBanners + "graphical/4-1.jpg", get<PictureBox>("pb_seriesDetailsBanner").ImageLocation);
+            click(get<PictureBox>("pb_seriesDetailsSeason"), MouseButtons.Left);
+            Assert.Equal(banners + "seasons/4-1.jpg", get<PictureBox>("pb_seriesDetailsSeason").ImageLocation);
+            click(get<PictureBox>("pb_actor"), MouseButtons.Left);
+            Assert.Equal("Role 1", get<Label>("lbl_actorRole").Text);
         }
     }
 }
