@@ -20,8 +20,7 @@ namespace SO_2017_v4._2
             if (tab_seriesExpanded.SelectedIndex == 1 & selectedSerieId != "")
             {
                 Serie serie = getSerie(selectedSerieId);
-                serieConfig serieConfig = new serieConfig();
-                serieConfig = getSerieConfig(selectedSerieId);
+                serieConfig serieConfig = getSerieConfig(selectedSerieId);
 
                 #region "booleans"
                 // Archived state is stored as the text "true"/"false" and compared without regard
@@ -113,8 +112,7 @@ namespace SO_2017_v4._2
         {
             if (selectedSerieId != "")
             {
-                Serie serie = new Serie();
-                serie = getSerie(selectedSerieId);
+                Serie serie = getSerie(selectedSerieId);
 
                 // Takes the prompt from the language file named on line 1 of SO2017.cfg and
                 // prefills the current link. InputBox returns "" when cancelled.
@@ -129,14 +127,11 @@ namespace SO_2017_v4._2
 
                 if (inserted_link != "")
                 {
-                    bool hasHttps = false;
-
                     if (inserted_link.Contains("https://"))
                     {
-                        hasHttps = true;
                         serie.userLink1 = inserted_link;
                     }
-                    else if (inserted_link.Contains("http") & hasHttps == false)
+                    else if (inserted_link.Contains("http"))
                     {
                         serie.userLink1 = inserted_link;
                     }
@@ -154,8 +149,7 @@ namespace SO_2017_v4._2
         {
             if (selectedSerieId != "")
             {
-                Serie serie = new Serie();
-                serie = getSerie(selectedSerieId);
+                Serie serie = getSerie(selectedSerieId);
 
                 // Same flow as Link1, applied to userLink2.
                 string inserted_link = Interaction.InputBox(readLineTextFile(Application.StartupPath + "\\data\\lang\\" + readLineTextFile(Application.StartupPath + "\\data\\SO2017.cfg", 1) + ".txt", 33), "Link2", serie.userLink2,-1,-1);
@@ -167,14 +161,11 @@ namespace SO_2017_v4._2
 
                 if (inserted_link != "")
                 {
-                    bool hasHttps = false;
-
                     if (inserted_link.Contains("https://"))
                     {
-                        hasHttps = true;
                         serie.userLink2 = inserted_link;
                     }
-                    else if (inserted_link.Contains("http") & hasHttps == false)
+                    else if (inserted_link.Contains("http"))
                     {
                         serie.userLink2 = inserted_link;
                     }
@@ -192,8 +183,7 @@ namespace SO_2017_v4._2
         {
             if (selectedSerieId != "")
             {
-                Serie serie = new Serie();
-                serie = getSerie(selectedSerieId);
+                Serie serie = getSerie(selectedSerieId);
 
                 if (serie.userLink1 != "")
                 {
@@ -214,8 +204,7 @@ namespace SO_2017_v4._2
         {
             if (selectedSerieId != "")
             {
-                Serie serie = new Serie();
-                serie = getSerie(selectedSerieId);
+                Serie serie = getSerie(selectedSerieId);
                 if (serie.userLink2 != "")
                 {
                     try
@@ -235,8 +224,7 @@ namespace SO_2017_v4._2
         {
             if (selectedSerieId != "")
             {
-                Serie serie = new Serie();
-                serie = getSerie(selectedSerieId);
+                Serie serie = getSerie(selectedSerieId);
 
                 FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
 
@@ -256,8 +244,7 @@ namespace SO_2017_v4._2
         {
             if (selectedSerieId != "")
             {
-                Serie serie = new Serie();
-                serie = getSerie(selectedSerieId);
+                Serie serie = getSerie(selectedSerieId);
 
                 if (serie.seriesPath != "")
                 {
@@ -277,8 +264,7 @@ namespace SO_2017_v4._2
         {
             if (selectedSerieId != "")
             {
-                Serie serie = new Serie();
-                serie = getSerie(selectedSerieId);
+                Serie serie = getSerie(selectedSerieId);
 
                 if (serie.imdbId != "")
                 {
@@ -304,8 +290,7 @@ namespace SO_2017_v4._2
                     // combo box index selects the entry, and '$' in the url is replaced by the
                     // series name.
                     string[] lineSplit = readLineTextFile(visuals.fileConfig, 46).Split(';');
-                    Serie serie = new Serie();
-                    serie = getSerie(selectedSerieId);
+                    Serie serie = getSerie(selectedSerieId);
 
                     string[] subtitlesSplit = lineSplit[cb_serieSubtitles.SelectedIndex].Split('*');
                     Process.Start(subtitlesSplit[1].Replace("$", serie.seriesName));
@@ -385,15 +370,14 @@ namespace SO_2017_v4._2
                         }
                         else
                         {
-                            Serie serie = new Serie();
-                            serie = getSerie(selectedSerieId);
+                            Serie serie = getSerie(selectedSerieId);
 
                             // Banner paths may use forward slashes and are mapped to Windows
                             // separators under data\series\<id>\. If the file is missing, the
                             // theme's Error.jpg is shown instead.
                             string localBannerPath = Application.StartupPath + "\\data\\series\\" + serie.id + "\\" + (serie.banner.Contains("/") ? serie.banner.Replace("/", "\\") : serie.banner);
                             if (File.Exists(localBannerPath))
-                                pb_seriesDetailsBanner.ImageLocation = Application.StartupPath + "\\data\\series\\" + serie.id + "\\" + (serie.banner.Contains("/") ? serie.banner.Replace("/", "\\") : serie.banner);
+                                pb_seriesDetailsBanner.ImageLocation = localBannerPath;
                             else
                                 pb_seriesDetailsBanner.ImageLocation = Application.StartupPath + "\\data\\themes\\Error.jpg";
 
@@ -547,8 +531,7 @@ namespace SO_2017_v4._2
             // The series id is numeric, and 0 means no series is selected.
             if (Conversions.ToDouble(selectedSerieId) != 0d) //selectedSerieId has serie selected
             {
-                Serie serie = new Serie();
-                serie = getSerie(selectedSerieId);
+                Serie serie = getSerie(selectedSerieId);
 
                 // Late binding in Visual Basic ignores case, so "checked" resolves to the
                 // checkbox's Checked property.
@@ -572,8 +555,7 @@ namespace SO_2017_v4._2
         {
             if (Conversions.ToDouble(selectedSerieId) != 0d) //selectedSerieId has serie selected
             {
-                serieConfig serieConfig = new serieConfig();
-                serieConfig = getSerieConfig(selectedSerieId);
+                serieConfig serieConfig = getSerieConfig(selectedSerieId);
 
                 // Line 1 of the series config file holds followRss. The panel follows it, so the
                 // RSS rules can only be edited while following is on.
@@ -593,8 +575,7 @@ namespace SO_2017_v4._2
         {
             if (Conversions.ToDouble(selectedSerieId) != 0d) //selectedSerieId has serie selected
             {
-                serieConfig serieConfig = new serieConfig();
-                serieConfig = getSerieConfig(selectedSerieId);
+                serieConfig serieConfig = getSerieConfig(selectedSerieId);
 
                 // Line 2 of the series config file holds showRssNotification.
                 if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(sender, null, "checked", new object[0], null, null, null), true, false))
@@ -608,8 +589,7 @@ namespace SO_2017_v4._2
         {
             if (Conversions.ToDouble(selectedSerieId) != 0d) //selectedSerieId has serie selected
             {
-                serieConfig serieConfig = new serieConfig();
-                serieConfig = getSerieConfig(selectedSerieId);
+                serieConfig serieConfig = getSerieConfig(selectedSerieId);
 
                 // Line 7 of the series config file holds elementWithAttribute.
                 if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(sender, null, "checked", new object[0], null, null, null), true, false))
@@ -628,8 +608,7 @@ namespace SO_2017_v4._2
         {
             if (Conversions.ToDouble(selectedSerieId) != 0d) //selectedSerieId has serie selected
             {
-                serieConfig serieConfig = new serieConfig();
-                serieConfig = getSerieConfig(selectedSerieId);
+                serieConfig serieConfig = getSerieConfig(selectedSerieId);
                 
                 if (tb_elementToMatch.Text != null)
                     fileCommand.writeLineTextFile(serieConfig.serieConfigFile, 3, tb_elementToMatch.Text);
