@@ -306,7 +306,7 @@ namespace SO_2017_v4._2
                 {
                     // Line 47 of the config enables changing images. The text "true" is compared
                     // without regard to case.
-                    if (readLineTextFile(visuals.fileConfig, 47).ToLower() == "true".ToLower()) //changingImages is enabled
+                    if (readLineTextFile(visuals.fileConfig, 47).ToLower() == "true") //changingImages is enabled
                     {
                         if (selectedSerieBanners.Count != 0)
                         {
@@ -334,7 +334,7 @@ namespace SO_2017_v4._2
                                             // "_cache" prefix that line 333 assigns, or the
                                             // current banner is never found and the cycle sticks
                                             // on the first one.
-                                            if (pb_seriesDetailsBanner.ImageLocation.ToString().ToLower() == ("http://thetvdb.com/banners/_cache/" + selectedSerieBanners[i]).ToLower())
+                                            if (pb_seriesDetailsBanner.ImageLocation.ToLower() == ("http://thetvdb.com/banners/_cache/" + selectedSerieBanners[i]).ToLower())
                                             {
                                                 numPosition = i + 1;
                                             }
@@ -355,7 +355,7 @@ namespace SO_2017_v4._2
                                         {
                                             // Removing "/_cache" from the path turns the cached
                                             // thumbnail address into the full-size image address.
-                                            Process.Start(pb_seriesDetailsBanner.ImageLocation.ToString().Replace("/_cache", ""));
+                                            Process.Start(pb_seriesDetailsBanner.ImageLocation.Replace("/_cache", ""));
                                         }
                                         catch (Exception er) { }
                                     }
@@ -391,7 +391,7 @@ namespace SO_2017_v4._2
                     {
                         // Right click opens the shown banner. Cached web banners open at full
                         // size; local files open as they are.
-                        Process.Start(pb_seriesDetailsBanner.ImageLocation.Contains("/_cache") ? pb_seriesDetailsBanner.ImageLocation.ToString().Replace("/_cache", "") : pb_seriesDetailsBanner.ImageLocation);
+                        Process.Start(pb_seriesDetailsBanner.ImageLocation.Contains("/_cache") ? pb_seriesDetailsBanner.ImageLocation.Replace("/_cache", "") : pb_seriesDetailsBanner.ImageLocation);
                     }
                     catch (Exception er) { }
                 }
@@ -430,7 +430,7 @@ namespace SO_2017_v4._2
 
                         /////////// CHANGE IMAGE ///////////
                         
-                        if (readLineTextFile(visuals.fileConfig, 47).ToLower() == "true".ToLower())
+                        if (readLineTextFile(visuals.fileConfig, 47).ToLower() == "true")
                         {
                             try
                             {
@@ -450,7 +450,7 @@ namespace SO_2017_v4._2
                         try
                         {
                             // Any other button opens the actor image, with "/_cache" removed.
-                            Process.Start(pb_actor.ImageLocation.ToString().Replace("/_cache", ""));
+                            Process.Start(pb_actor.ImageLocation.Replace("/_cache", ""));
                         }
                         catch(Exception ex)
                         {}
@@ -461,7 +461,7 @@ namespace SO_2017_v4._2
         private void pb_seriesDetailsSeason_Click(object sender, MouseEventArgs e)
         {
             /////////// CHANGE IMAGE ///////////
-            if (selectedSerieId != "" & readLineTextFile(visuals.fileConfig, 47).ToLower() == "true".ToLower()) //changingImages is enabled
+            if (selectedSerieId != "" & readLineTextFile(visuals.fileConfig, 47).ToLower() == "true") //changingImages is enabled
             {
                 if (selectedSerieSeasons.Count != 0)
                 {
@@ -479,7 +479,7 @@ namespace SO_2017_v4._2
                                 {
                                     // Season images use the plain "banners/" prefix with no
                                     // "_cache", matching what line 460 assigns.
-                                    if (pb_seriesDetailsSeason.ImageLocation.ToString().ToLower() == ("http://thetvdb.com/banners/" + selectedSerieSeasons[i]).ToLower())
+                                    if (pb_seriesDetailsSeason.ImageLocation.ToLower() == ("http://thetvdb.com/banners/" + selectedSerieSeasons[i]).ToLower())
                                     {
                                         numPosition = i + 1;
                                     }
@@ -500,7 +500,7 @@ namespace SO_2017_v4._2
                                 try
                                 {
                                     // Opens the season image with "/_cache" removed.
-                                    Process.Start(pb_seriesDetailsSeason.ImageLocation.ToString().Replace("/_cache", ""));
+                                    Process.Start(pb_seriesDetailsSeason.ImageLocation.Replace("/_cache", ""));
                                 }
                                 catch (Exception er) { }
 
@@ -628,7 +628,7 @@ namespace SO_2017_v4._2
                 // The rich text box separates lines with "\n" only. Removing it keeps all entries
                 // on config line 6, since each value must stay on one line.
                 if (rtb_elementsAndCommands.Text != null)
-                    fileCommand.writeLineTextFile(serieConfig.serieConfigFile, 6, rtb_elementsAndCommands.Text.ToString().Replace("\n", ""));
+                    fileCommand.writeLineTextFile(serieConfig.serieConfigFile, 6, rtb_elementsAndCommands.Text.Replace("\n", ""));
                 else
                     fileCommand.writeLineTextFile(serieConfig.serieConfigFile, 6, "");
 
@@ -640,7 +640,7 @@ namespace SO_2017_v4._2
 
                 // Attribute entries are flattened onto line 9 the same way.
                 if (rtb_attributesAndCommands.Text != null)
-                    fileCommand.writeLineTextFile(serieConfig.serieConfigFile, 9, rtb_attributesAndCommands.Text.ToString().Replace("\n", ""));
+                    fileCommand.writeLineTextFile(serieConfig.serieConfigFile, 9, rtb_attributesAndCommands.Text.Replace("\n", ""));
                 else
                     fileCommand.writeLineTextFile(serieConfig.serieConfigFile, 9, "");
 
