@@ -116,7 +116,7 @@ namespace SO_2017_v4._2
 
                 // Takes the prompt from the language file named on line 1 of SO2017.cfg and
                 // prefills the current link. InputBox returns "" when cancelled.
-                string inserted_link = Interaction.InputBox(readLineTextFile(Application.StartupPath + "\\data\\lang\\" + readLineTextFile(Application.StartupPath + "\\data\\SO2017.cfg", 1) + ".txt", 33), "Link1", serie.userLink1,-1,-1);
+                string inserted_link = Interaction.InputBox(readLineTextFile(visuals.langPath, 33), "Link1", serie.userLink1,-1,-1);
                 // An empty entry is rejected only when no link is stored yet. With a stored link,
                 // empty input leaves it unchanged and nothing is written.
                 if (inserted_link == "" & serie.userLink1 == "")
@@ -152,7 +152,7 @@ namespace SO_2017_v4._2
                 Serie serie = getSerie(selectedSerieId);
 
                 // Same flow as Link1, applied to userLink2.
-                string inserted_link = Interaction.InputBox(readLineTextFile(Application.StartupPath + "\\data\\lang\\" + readLineTextFile(Application.StartupPath + "\\data\\SO2017.cfg", 1) + ".txt", 33), "Link2", serie.userLink2,-1,-1);
+                string inserted_link = Interaction.InputBox(readLineTextFile(visuals.langPath, 33), "Link2", serie.userLink2,-1,-1);
                 if (inserted_link == "" & serie.userLink2 == "")
                 {
                     visuals.showError("999", "Please insert a valid link!");
