@@ -320,7 +320,7 @@ namespace SO_2017_v4._2
             this.tab_serieSettings.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.ckb_serieArchived, this.ckb_followRss, this.pnl_rssConfig });
             this.ckb_serieArchived.Location = new global::System.Drawing.Point(10, 10);
             this.ckb_serieArchived.Text = "Archived";
-            this.ckb_serieArchived.CheckedChanged += this.cb_serieArchived_CheckedChanged;
+            this.ckb_serieArchived.CheckedChanged += this.ckb_serieArchived_CheckedChanged;
             this.ckb_followRss.Location = new global::System.Drawing.Point(10, 35);
             this.ckb_followRss.Text = "Follow RSS";
             this.ckb_followRss.CheckedChanged += this.ckb_followRss_CheckedChanged;

@@ -331,7 +331,7 @@ namespace SO_2017_v4._2
                                         for (i = 0; i <= counter; i++)
                                         {
                                             // The comparison ignores case and must use the same
-                                            // "_cache" prefix that line 333 assigns, or the
+                                            // "_cache" prefix that the cycle assigns below, or the
                                             // current banner is never found and the cycle sticks
                                             // on the first one.
                                             if (pb_seriesDetailsBanner.ImageLocation.ToLower() == ("http://thetvdb.com/banners/_cache/" + selectedSerieBanners[i]).ToLower())
@@ -478,7 +478,7 @@ namespace SO_2017_v4._2
                                 for (i = 0; i <= counter; i++)
                                 {
                                     // Season images use the plain "banners/" prefix with no
-                                    // "_cache", matching what line 460 assigns.
+                                    // "_cache", matching what the cycle assigns below.
                                     if (pb_seriesDetailsSeason.ImageLocation.ToLower() == ("http://thetvdb.com/banners/" + selectedSerieSeasons[i]).ToLower())
                                     {
                                         numPosition = i + 1;
@@ -526,7 +526,7 @@ namespace SO_2017_v4._2
             }
         }
 
-        private void cb_serieArchived_CheckedChanged(object sender, EventArgs e)
+        private void ckb_serieArchived_CheckedChanged(object sender, EventArgs e)
         {
             // The series id is numeric, and 0 means no series is selected.
             if (Conversions.ToDouble(selectedSerieId) != 0d) //selectedSerieId has serie selected
